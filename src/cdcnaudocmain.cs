@@ -2052,8 +2052,7 @@ namespace cdcnaudcn_
             }
             catch (System.Exception e)
             {
-                // This hook reports under the PreProcess1 text and ILBO0011, not ILBO0012.
-                FillMessageObject("cdcnaudocmain : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("cdcnaudocmain : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -2070,7 +2069,7 @@ namespace cdcnaudcn_
             }
             catch (System.Exception e)
             {
-                FillMessageObject("cdcnaudocmain : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("cdcnaudocmain : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -2194,8 +2193,7 @@ namespace cdcnaudcn_
             }
             catch (System.Exception e)
             {
-                // This hook reports under the PreProcess1 text and ILBO0011, not ILBO0013.
-                FillMessageObject("cdcnaudocmain : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("cdcnaudocmain : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -2212,7 +2210,7 @@ namespace cdcnaudcn_
             }
             catch (System.Exception e)
             {
-                FillMessageObject("cdcnaudocmain : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("cdcnaudocmain : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }

@@ -1318,9 +1318,7 @@ namespace cdcnaudcn_
             }
             catch (Exception exx)
             {
-                // This handler logs as PreProcess1 with code ILBO0011 even though it sits in the
-                // PreProcess2 group. Messages from this hook therefore appear under PreProcess1.
-                FillMessageObject("cdcnaupaymain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cdcnaupaymain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1332,7 +1330,7 @@ namespace cdcnaudcn_
             }
             catch (Exception exx)
             {
-                FillMessageObject("cdcnaupaymain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cdcnaupaymain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1422,9 +1420,7 @@ namespace cdcnaudcn_
             }
             catch (Exception exx)
             {
-                // This handler logs as PreProcess1 with code ILBO0011 even though it sits in the
-                // PreProcess3 group.
-                FillMessageObject("cdcnaupaymain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cdcnaupaymain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1436,7 +1432,7 @@ namespace cdcnaudcn_
             }
             catch (Exception exx)
             {
-                FillMessageObject("cdcnaupaymain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cdcnaupaymain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
